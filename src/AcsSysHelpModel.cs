@@ -5,7 +5,6 @@ using System.Collections;
 using System.Collections.Generic;
 using Ramco.VW.RT.Web.Core;
 using Ramco.VW.RT.Web.Controls;
-using Ramco.VW.RT.Web.EXCEPTION;
 using Ramco.VW.RT.State;
 
 namespace acsyshelp_

@@ -6,7 +6,6 @@ using System.Xml.Serialization;
 using Microsoft.VisualBasic;
 using Ramco.VW.RT.Web.Core;
 using Ramco.VW.RT.Web.Controls;
-using Ramco.VW.RT.Web.Service;
 using Plf.Ramco.WebCallout.Interface;
 using System.Web;
 using Ramco.VW.RT.State;
