@@ -242,9 +242,8 @@ namespace acsyshelp_
                 this.FillMessageObject("ep_ui_prf : GetContextValue(sContextName = \"" + sContextName + "\")", "ILBO0014", exp.Message);
                 throw new Exception(exp.Message, exp);
             }
-            // Returns true, not null, for any context name. A caller that tests the value against
-            // null will always see a value from this member.
-            return true;
+            // Returns null for any context name.
+            return null;
 
         }
 
@@ -1701,8 +1700,7 @@ namespace acsyshelp_
         #region GetContextValue Method Implementation Callout
 
         /// <summary>
-        /// Returns null, while the ILBO-level GetContextValue returns true. The two layers give
-        /// different neutral values.
+        /// Returns null, like the ILBO-level GetContextValue.
         /// </summary>
         public object GetContextValue_Start(ref String sContextName, ref Dictionary<String, Object> htContextItems)
         {

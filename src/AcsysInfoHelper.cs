@@ -287,16 +287,16 @@ namespace acsyshelp_
         }
 
         /// <summary>
-        /// Always returns a boxed true whatever the context name, unlike GetContextValue_Start and
-        /// _End below, which return null.
+        /// Always returns null whatever the context name, like GetContextValue_Start and _End
+        /// below.
         /// </summary>
         public object GetContextValue(string sContextName)
         {
             try
             {
-                bool sValue;
+                object sValue;
 
-                sValue = true;
+                sValue = null;
 
                 return sValue;
             }
@@ -1712,7 +1712,7 @@ namespace acsyshelp_
         }
 
         /// <summary>
-        /// GetContextValue stage hooks return null, not the boxed true returned by GetContextValue.
+        /// GetContextValue stage hooks return null, as GetContextValue does.
         /// </summary>
         public object GetContextValue_Start(ref string sContextName, ref System.Collections.Generic.Dictionary<string, object> htContextItems)
         {

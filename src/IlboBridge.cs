@@ -451,8 +451,8 @@ namespace acsyshelp_
             //Start Of User Defined Methods ILBO0014
             try
             {
-            // Every context name yields a boxed true, never null, whatever name is passed.
-            return true;
+            // Every context name yields null, whatever name is passed.
+            return null;
             }
 
             catch (Exception ex)
@@ -2673,7 +2673,7 @@ namespace acsyshelp_
         /// </summary>
         public System.Object GetContextValue_Start(ref string sContextName, ref Dictionary<string, object> htContextItems)
         {
-            // Unlike GetContextValue, which answers true, these hooks return null.
+            // Like GetContextValue, these hooks return null.
             try
             {
             // null from the start hook supplies no value.

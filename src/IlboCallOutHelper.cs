@@ -271,15 +271,14 @@ namespace acsyshelp_
         }
 
         /// <summary>
-        /// Returns a boxed true for every context name. The GetContextValue_Start, _End and
-        /// _ErrHdlr hooks return null instead, so callers see different defaults from the two
-        /// paths.
+        /// Returns null for every context name, as the GetContextValue_Start, _End and _ErrHdlr
+        /// hooks do.
         /// </summary>
         public object GetContextValue(string sContextName)
         {
             try
             {
-                return true;
+                return null;
             }
             catch (Exception exx)
             {
@@ -1723,7 +1722,7 @@ namespace acsyshelp_
             }
         }
         /// <summary>
-        /// Returns null for every context name, unlike GetContextValue, which returns true.
+        /// Returns null for every context name, like GetContextValue.
         /// Failures use code ILBO0014.
         /// </summary>
         public object GetContextValue_Start(ref string sContextName, ref Dictionary<string, object> htContextItems)

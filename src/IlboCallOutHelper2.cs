@@ -316,9 +316,8 @@ namespace  acsyshelp_
             }
 		}
 		/// <summary>
-		/// The default here is true, unlike the GetContextValue_Start, _End and _ErrHdlr hooks,
-		/// which return null. Changing either default changes what callers receive for unknown
-		/// names.
+		/// The default here is null, as in the GetContextValue_Start, _End and _ErrHdlr hooks.
+		/// Changing either default changes what callers receive for unknown names.
 		/// </summary>
 		public object GetContextValue( string sContextName )
 		   { 
@@ -328,7 +327,7 @@ namespace  acsyshelp_
                 switch (sContextName)
                 {
                    default:
-                        objRetVal = true;
+                        objRetVal = null;
                         break;
                 }
                 return objRetVal;
@@ -2026,8 +2025,7 @@ namespace  acsyshelp_
         }
 
         /// <summary>
-        /// Returns null for every name. This differs from the plain GetContextValue, which returns
-        /// true.
+        /// Returns null for every name, like the plain GetContextValue.
         /// </summary>
         public object GetContextValue_Start(ref string sContextName, ref System.Collections.Generic.Dictionary<string, object> htContextItems)
         {

@@ -249,9 +249,8 @@ namespace acsyshelp_
             try
             {
 
-                // Returns a boxed true for every context name, whereas the GetContextValue_* hooks
-                // below return null.
-                return true;
+                // Returns null for every context name, as the GetContextValue_* hooks below do.
+                return null;
             }
             catch (Exception exx)
             {

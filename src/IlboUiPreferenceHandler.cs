@@ -266,14 +266,13 @@ namespace acsyshelp_
         }
 
         /// <summary>
-        /// Returns the boxed value true for every context name, while the GetContextValue_*
-        /// callouts return null. Callers comparing against null must allow for this.
+        /// Returns null for every context name, as the GetContextValue_* callouts do.
         /// </summary>
         public object GetContextValue(string sContextName)
         {
             try
             {
-                return true;
+                return null;
             }
             catch (Exception exx)
             {
@@ -1765,8 +1764,7 @@ namespace acsyshelp_
         #region GetContextValue
 
         /// <summary>
-        /// Returns null for every name. This differs from the screen-level GetContextValue, which
-        /// returns true.
+        /// Returns null for every name, like the screen-level GetContextValue.
         /// </summary>
         public object GetContextValue_Start(ref string sContextName, ref Dictionary<string, object> htContextItems)
         {

@@ -445,9 +445,8 @@ namespace acsyshelp_
         /// <returns>Value of the Context item</returns>
         public object GetContextValue(string sContextName)
         {
-            // This default is the boxed value true, not null as in the GetContextValue_* hooks. A
-            // caller that tests for null gets a different answer from the two paths.
-            object objContextValue = true;
+            // This default is null, as in the GetContextValue_* hooks.
+            object objContextValue = null;
             try
             {
                 #region
@@ -2525,8 +2524,7 @@ namespace acsyshelp_
         /// <returns>Value of the Context item</returns>
         public object GetContextValue_Start(ref string sContextName, ref Dictionary<string, object> htContextItems)
         {
-            // Null is the default here, unlike the top-level GetContextValue, which defaults to
-            // true.
+            // Null is the default here, as in the top-level GetContextValue.
             object objContextValue = null;
             try
             {

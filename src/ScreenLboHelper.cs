@@ -232,13 +232,12 @@ namespace acsyshelp_
 			}
   }
    /// <summary>
-   /// This returns the boxed bool true for any name, not a stored value. The GetContextValue_*
-   /// hooks, by contrast, return null.
+   /// This returns null for any name, not a stored value, as the GetContextValue_* hooks do.
    /// </summary>
    public Object GetContextValue(String sContextName)
    {
          try {
-                    return true;
+                    return null;
          } catch (Exception ex)
          {
                      FillMessageObject("ep_ui_prf : GetContextValue(sContextName = \"" + sContextName + "\")", "ILBO0014", ((Exception)ex).Message);

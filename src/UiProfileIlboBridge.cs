@@ -279,15 +279,15 @@ namespace acsyshelp_
         }
 
         /// <summary>
-        /// Every context name yields the boxed value true.
+        /// Every context name yields null.
         /// </summary>
         public object GetContextValue(string sContextName)
         {
             try 
             {
-                // This returns the boxed value true, not null, for every context name. The
-                // GetContextValue_* callouts below return null instead.
-                return true;
+                // This returns null for every context name, as the GetContextValue_* callouts
+                // below do.
+                return null;
             } 
             catch (Exception e)
             {
@@ -1684,8 +1684,8 @@ namespace acsyshelp_
             try
             {
 
-                // The GetContextValue_* callouts return null for every context name, which differs
-                // from GetContextValue above.
+                // The GetContextValue_* callouts return null for every context name, as
+                // GetContextValue above does.
                 return (null);
             }
             catch (Exception e)

@@ -224,10 +224,9 @@ namespace acsyshelp_
 			
 			try
 			{
-				// The outer GetContextValue returns the boxed value true. The _Start, _End and
-				// _ErrHdlr context hooks below return null instead. Callers that test the result
-				// for null see the two differently.
-				return true;
+				// The outer GetContextValue returns null, as the _Start, _End and _ErrHdlr
+				// context hooks below do.
+				return null;
 			}
 			catch(Exception ex)
 			{

@@ -264,15 +264,15 @@ namespace acsyshelp_
 
         /// <summary>
         /// The return type is object, so callers must cast the result. With the current body, the
-        /// cast succeeds only to bool.
+        /// result is null.
         /// </summary>
         public object GetContextValue(string sContextName)
         {
             try
             {
-                // This returns boxed true for every context name. The GetContextValue_Start and
-                // _End callouts return null instead, so the two paths give different defaults.
-                return true;
+                // This returns null for every context name, as the GetContextValue_Start and
+                // _End callouts do.
+                return null;
             }
             catch (Exception ex)
             {
@@ -1912,8 +1912,8 @@ namespace acsyshelp_
         {
             try
             {
-                // The context value callouts return null, while the screen-level GetContextValue
-                // returns true.
+                // The context value callouts return null, as the screen-level GetContextValue
+                // does.
                 return null;
             }
             catch (Exception ex)

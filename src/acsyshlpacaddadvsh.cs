@@ -219,15 +219,14 @@ namespace acsyshelp_
 		}
 
         /// <summary>
-        /// Returns boxed true, not null, for any context name. GetContextValue_Start and _End
-        /// return null instead, so callers see different defaults from these entry points.
+        /// Returns null for any context name, as GetContextValue_Start and _End do.
         /// </summary>
         public object GetContextValue(string sContextName)
         {
 
             try
             {
-                return true;
+                return null;
             }
             catch (System.Exception ex)
             {
@@ -1772,8 +1771,7 @@ namespace acsyshelp_
             }
         }
         /// <summary>
-        /// Returns null for every context name, which differs from the true returned by
-        /// GetContextValue.
+        /// Returns null for every context name, like GetContextValue.
         /// </summary>
         public object GetContextValue_Start(ref string sContextName, ref Dictionary<string, object> htContextItems)
         {

@@ -270,10 +270,9 @@ namespace acsyshelp_
 		{
 			try
 			{
-			// Returns a boxed true for every context name, not null. The GetContextValue_Start,
-			// _End and _ErrHdlr hooks below return null. Callers that test the result for null
-			// therefore see different answers depending on which entry point they used.
-			return true;
+			// Returns null for every context name, as the GetContextValue_Start, _End and
+			// _ErrHdlr hooks below do.
+			return null;
 			}
 			catch (Exception ex)
 			{
@@ -1586,8 +1585,7 @@ namespace acsyshelp_
 		}
 
 		/// <summary>
-		/// Returns null for every context name. This differs from GetContextValue(), which returns
-		/// true.
+		/// Returns null for every context name, like GetContextValue().
 		/// </summary>
 		public object GetContextValue_Start(ref string sContextName, ref Dictionary<string, object> htContextItems)
 		{

@@ -262,9 +262,9 @@ namespace acsyshelp_
 		{
 			try
 			{
-				// Returns the boxed value true for every context name. GetContextValue_Start and
-				// the other hooks below return null instead.
-				return true;
+				// Returns null for every context name, as GetContextValue_Start and the other
+				// hooks below do.
+				return null;
 			}
 			catch(Exception ex)
 			{

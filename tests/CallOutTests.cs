@@ -216,7 +216,7 @@ namespace acsyshelp_.Tests
             context.SetContextValue(contextName, contextValue);
             c.SetContextValue_End(ref contextName, ref contextValue, ref items);
             Assert.Null(c.GetContextValue_Start(ref contextName, ref items));
-            Assert.Equal(true, context.GetContextValue(contextName));
+            Assert.Null(context.GetContextValue(contextName));
             Assert.Null(c.GetContextValue_End(ref contextName, ref items));
             AssertArgumentsAsTheyCame();
         }
