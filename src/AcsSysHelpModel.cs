@@ -121,7 +121,7 @@ namespace acsyshelp_
 
             // One instance is the neutral count returned when no override applies. A caller that
             // iterates instances will then visit exactly one.
-            return (long)1;
+            return 1;
         }
         public bool PreProcess1()
         {

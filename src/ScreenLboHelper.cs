@@ -33,8 +33,8 @@ namespace acsyshelp_
       {
         // The label, the call arguments and the "ILBO" code together identify which stage failed
         // in the user's message list. Each stage has its own code.
-        FillMessageObject("ep_ui_prf : GetControl(sControlID = \"" + sControlID + "\")", "ILBO0004", ((Exception)ex).Message);
-        throw new Exception(((Exception)ex).Message, ex);
+        FillMessageObject("ep_ui_prf : GetControl(sControlID = \"" + sControlID + "\")", "ILBO0004", ex.Message);
+        throw new Exception(ex.Message, ex);
       }
     }
   	public string GetDataItem(string sLinkID, string sDataItemName, long nInstance) 
@@ -50,8 +50,8 @@ namespace acsyshelp_
 	          // A null sLinkID or sDataItemName is concatenated as an empty string, so building
 	          // this message does not throw.
 	          FillMessageObject("ep_ui_prf : GetDataItem(sLinkID = \"" + sLinkID + "\", sDataItemName = \"" +
-	                             sDataItemName + "\", nInstance = " + nInstance + ")", "ILBO0005", ((Exception)ex).Message);
-	          throw new Exception(((Exception)ex).Message, ex);
+	                             sDataItemName + "\", nInstance = " + nInstance + ")", "ILBO0005", ex.Message);
+	          throw new Exception(ex.Message, ex);
 	        }
 	 }
     public void SetDataItem(String sLinkID, String sDataItemName, long nInstance,  String sValue) 
@@ -62,8 +62,8 @@ namespace acsyshelp_
 	        }
 	        catch (Exception ex) 
 	        {
-	          	FillMessageObject("ep_ui_prf : SetDataItem(sLinkID = \"" + sLinkID + "\", sDataItemName = \"" + sDataItemName + "\", nInstance = " + nInstance + ", sValue = \"" + sValue + "\")", "ILBO0007", ((Exception)ex).Message);
-	          	throw new Exception(((Exception)ex).Message, ex);
+	          	FillMessageObject("ep_ui_prf : SetDataItem(sLinkID = \"" + sLinkID + "\", sDataItemName = \"" + sDataItemName + "\", nInstance = " + nInstance + ", sValue = \"" + sValue + "\")", "ILBO0007", ex.Message);
+	          	throw new Exception(ex.Message, ex);
 	        }
 	 
 	 }
@@ -80,8 +80,8 @@ namespace acsyshelp_
 				// OuterXml is read from nodeScreenInfo while building the message. If
 				// nodeScreenInfo is null, that read throws a NullReferenceException here, and that
 				// exception leaves the method in place of the original one.
-				FillMessageObject("ep_ui_prf : UpdateScreenData(sTabName = \"" + sTabName + "\", nodeScreenInfo =\"" + ((XmlNode)nodeScreenInfo).OuterXml + "\")", "ILBO0010", ((Exception)ex).Message);
-				throw new Exception(((Exception)ex).Message, ex);
+				FillMessageObject("ep_ui_prf : UpdateScreenData(sTabName = \"" + sTabName + "\", nodeScreenInfo =\"" + nodeScreenInfo.OuterXml + "\")", "ILBO0010", ex.Message);
+				throw new Exception(ex.Message, ex);
 
 	        }
 	 }
@@ -95,8 +95,8 @@ namespace acsyshelp_
 			  }
 			  catch (Exception ex)
 			  {
-			          FillMessageObject("ep_ui_prf : GetVariable(sVariable = \"" + sVariable + "\")", "ILBO0008", ((Exception)ex).Message);
-			          throw new Exception(((Exception)ex).Message, ex);
+			          FillMessageObject("ep_ui_prf : GetVariable(sVariable = \"" + sVariable + "\")", "ILBO0008", ex.Message);
+			          throw new Exception(ex.Message, ex);
 	      }
    }
    
@@ -113,8 +113,8 @@ namespace acsyshelp_
 			  } catch (Exception ex) {
 			          FillMessageObject("ep_ui_prf : PerformTask(sControlID = \"" + sControlID + "\"" + 
 			          ",  sEventName = \"" + sEventName + "\", sEventDetails = \"" + sEventDetails + "\")", 
-			                                                  "ILBO0009", ((Exception)ex).Message);
-			          throw new Exception(((Exception)ex).Message, ex);
+			                                                  "ILBO0009", ex.Message);
+			          throw new Exception(ex.Message, ex);
 		  }
     }
     
@@ -131,8 +131,8 @@ namespace acsyshelp_
 			          return 1;
 			  } catch (Exception ex) {
 			          FillMessageObject("ep_ui_prf : GetDataItemInstances(sLinkID = \"" + sLinkID + "\", sDataItemName = \"" +
-			                                                             sDataItemName + "\")", "ILBO0006", ((Exception)ex).Message);
-			          throw new Exception(((Exception)ex).Message, ex);
+			                                                             sDataItemName + "\")", "ILBO0006", ex.Message);
+			          throw new Exception(ex.Message, ex);
 			  
 			  }
 	}
@@ -144,8 +144,8 @@ namespace acsyshelp_
           try {
                      return true;
           } catch (Exception ex) {
-                     FillMessageObject("ep_ui_prf : PreProcess1()", "ILBO0011", ((Exception)ex).Message);
-                     throw new Exception(((Exception)ex).Message, ex);
+                     FillMessageObject("ep_ui_prf : PreProcess1()", "ILBO0011", ex.Message);
+                     throw new Exception(ex.Message, ex);
           }
     }
 	public bool PreProcess2()
@@ -153,8 +153,8 @@ namespace acsyshelp_
           try {
 				return true;
           } catch (Exception ex) {
-                     FillMessageObject("ep_ui_prf : PreProcess2()", "ILBO0012", ((Exception)ex).Message);
-                     throw new Exception(((Exception)ex).Message, ex);
+                     FillMessageObject("ep_ui_prf : PreProcess2()", "ILBO0012", ex.Message);
+                     throw new Exception(ex.Message, ex);
           }
      }
      
@@ -163,16 +163,16 @@ namespace acsyshelp_
           try {
 				return true;
           } catch (Exception ex) {
-                     FillMessageObject("ep_ui_prf : PreProcess3()", "ILBO0013", ((Exception)ex).Message);
-                     throw new Exception(((Exception)ex).Message, ex);
+                     FillMessageObject("ep_ui_prf : PreProcess3()", "ILBO0013", ex.Message);
+                     throw new Exception(ex.Message, ex);
           }
      }
      public void ResetControls()
 	 {
 	 			   try  {
 			       } catch (Exception ex) {           
-			            FillMessageObject("ep_ui_prf : ResetControls()", "ILBO0002", ((Exception)ex).Message);
-			            throw new Exception(((Exception)ex).Message, ex);
+			            FillMessageObject("ep_ui_prf : ResetControls()", "ILBO0002", ex.Message);
+			            throw new Exception(ex.Message, ex);
 			   
 			   }
 	 }
@@ -183,8 +183,8 @@ namespace acsyshelp_
 			   } catch (Exception ex) {
 			             // The same rule as in UpdateScreenData applies here: a null
 			             // nodeScreenInfo makes the message construction itself throw.
-			             FillMessageObject("ep_ui_prf : GetScreenData(sTabName = \"" + sTabName + "\", nodeScreenInfo = \"" + ((XmlNode)nodeScreenInfo).OuterXml + "\")", "ILBO0016", ((Exception)ex).Message);
-			             throw new Exception(((Exception)ex).Message, ex);
+			             FillMessageObject("ep_ui_prf : GetScreenData(sTabName = \"" + sTabName + "\", nodeScreenInfo = \"" + nodeScreenInfo.OuterXml + "\")", "ILBO0016", ex.Message);
+			             throw new Exception(ex.Message, ex);
 			   }
 	 }
     public void GetTaskData(String sTabName, String sTaskName, XmlNode nodeScreenInfo)
@@ -195,8 +195,8 @@ namespace acsyshelp_
 		   catch (Exception ex)
 		   {
 			        FillMessageObject("ep_ui_prf : GetTaskData(sTabName = \"" + sTabName + "\", sTaskName = \"" + sTaskName + 
-			                           "\",  nodeScreenInfo = \"" + ((XmlNode)nodeScreenInfo).OuterXml + "\" )", "ILBO0017", ((Exception)ex).Message);
-			        throw new Exception(((Exception)ex).Message, ex);
+			                           "\",  nodeScreenInfo = \"" + nodeScreenInfo.OuterXml + "\" )", "ILBO0017", ex.Message);
+			        throw new Exception(ex.Message, ex);
 			   }
    }
   public string GetDisplayURL(String sTabName)
@@ -207,8 +207,8 @@ namespace acsyshelp_
 			  }
 			  catch (Exception ex)
 			  {
-			          FillMessageObject("ep_ui_prf : GetDisplayURL(sTabName = \"" + sTabName + "\")", "ILBO0018", ((Exception)ex).Message);
-			          throw new Exception(((Exception)ex).Message, ex);
+			          FillMessageObject("ep_ui_prf : GetDisplayURL(sTabName = \"" + sTabName + "\")", "ILBO0018", ex.Message);
+			          throw new Exception(ex.Message, ex);
 	      }
    }
   
@@ -227,8 +227,8 @@ namespace acsyshelp_
 			        // A null sContextValue is concatenated as an empty string. Any other value is
 			        // written using its ToString().
 			        FillMessageObject("ep_ui_prf : SetContextValue(sContextName = \"" + sContextName + 
-			                           "\", sContextValue = " + sContextValue + ")", "ILBO0015", ((Exception)ex).Message);
-			        throw new Exception(((Exception)ex).Message, ex);
+			                           "\", sContextValue = " + sContextValue + ")", "ILBO0015", ex.Message);
+			        throw new Exception(ex.Message, ex);
 			}
   }
    /// <summary>
@@ -240,8 +240,8 @@ namespace acsyshelp_
                     return null;
          } catch (Exception ex)
          {
-                     FillMessageObject("ep_ui_prf : GetContextValue(sContextName = \"" + sContextName + "\")", "ILBO0014", ((Exception)ex).Message);
-                     throw new Exception(((Exception)ex).Message, ex);
+                     FillMessageObject("ep_ui_prf : GetContextValue(sContextName = \"" + sContextName + "\")", "ILBO0014", ex.Message);
+                     throw new Exception(ex.Message, ex);
          }
    }
 
@@ -255,7 +255,7 @@ namespace acsyshelp_
 				return true;
 				} catch (Exception ex)
 				{
-				     throw new Exception(((Exception)ex).Message, ex);
+				     throw new Exception(ex.Message, ex);
 				}
     }
     
@@ -265,7 +265,7 @@ namespace acsyshelp_
 				return true;
 				} catch (Exception ex)
 				{
-				     throw new Exception(((Exception)ex).Message, ex);
+				     throw new Exception(ex.Message, ex);
 				}
     }
 
@@ -275,7 +275,7 @@ namespace acsyshelp_
 				return true;
 				} catch (Exception ex)
 				{
-				     throw new Exception(((Exception)ex).Message, ex);
+				     throw new Exception(ex.Message, ex);
 				}
 	   }
 	   
@@ -285,7 +285,7 @@ namespace acsyshelp_
 				return true;
 				} catch (Exception ex)
 				{
-				     throw new Exception(((Exception)ex).Message, ex);
+				     throw new Exception(ex.Message, ex);
 				}
 	   }
 	
@@ -298,7 +298,7 @@ namespace acsyshelp_
 				}
 				catch (Exception ex)
 				{
-				    throw new Exception(((Exception)ex).Message, ex);
+				    throw new Exception(ex.Message, ex);
 				}
     }
     
@@ -311,7 +311,7 @@ namespace acsyshelp_
 				}
 				catch (Exception ex)
 				{
-				    throw new Exception(((Exception)ex).Message, ex);
+				    throw new Exception(ex.Message, ex);
 				}
     }
     
@@ -321,7 +321,7 @@ namespace acsyshelp_
 				return true;
 				} catch (Exception ex)
 				{
-				     throw new Exception(((Exception)ex).Message, ex);
+				     throw new Exception(ex.Message, ex);
 				}
 	   }
 	   
@@ -331,7 +331,7 @@ namespace acsyshelp_
 				return true;
 				} catch (Exception ex)
 				{
-				     throw new Exception(((Exception)ex).Message, ex);
+				     throw new Exception(ex.Message, ex);
 				}
 	   }
 
@@ -345,8 +345,8 @@ namespace acsyshelp_
 				{
 				} catch (Exception ex)
 				{
-				      FillMessageObject("acsyshlpspprmhlp : InitializeControls()", "ILBO0001", ((Exception)ex).Message);
-				      throw new Exception(((Exception)ex).Message, ex);
+				      FillMessageObject("acsyshlpspprmhlp : InitializeControls()", "ILBO0001", ex.Message);
+				      throw new Exception(ex.Message, ex);
 				}
    }
    
@@ -356,8 +356,8 @@ namespace acsyshelp_
 				{
 				} catch (Exception ex)
 				{
-				      FillMessageObject("acsyshlpspprmhlp : InitializeControls()", "ILBO0001", ((Exception)ex).Message);
-				      throw new Exception(((Exception)ex).Message, ex);
+				      FillMessageObject("acsyshlpspprmhlp : InitializeControls()", "ILBO0001", ex.Message);
+				      throw new Exception(ex.Message, ex);
 				}
    }
 
@@ -367,8 +367,8 @@ namespace acsyshelp_
 				{
 				} catch (Exception ex)
 				{
-				      FillMessageObject("acsyshlpspprmhlp : InitializeControls()", "ILBO0001", ((Exception)ex).Message);
-				      throw new Exception(((Exception)ex).Message, ex);
+				      FillMessageObject("acsyshlpspprmhlp : InitializeControls()", "ILBO0001", ex.Message);
+				      throw new Exception(ex.Message, ex);
 				}
    }
    
@@ -378,8 +378,8 @@ namespace acsyshelp_
 				{
 				} catch (Exception ex)
 				{
-				      FillMessageObject("acsyshlpspprmhlp : InitializeControls()", "ILBO0001", ((Exception)ex).Message);
-				      throw new Exception(((Exception)ex).Message, ex);
+				      FillMessageObject("acsyshlpspprmhlp : InitializeControls()", "ILBO0001", ex.Message);
+				      throw new Exception(ex.Message, ex);
 				}
    }
    
@@ -392,8 +392,8 @@ namespace acsyshelp_
 				{
 				} catch (Exception ex)
 				{
-				      FillMessageObject("acsyshlpspprmhlp : InitializeControls()", "ILBO0001", ((Exception)ex).Message);
-				      throw new Exception(((Exception)ex).Message, ex);
+				      FillMessageObject("acsyshlpspprmhlp : InitializeControls()", "ILBO0001", ex.Message);
+				      throw new Exception(ex.Message, ex);
 				}
    }
    
@@ -403,8 +403,8 @@ namespace acsyshelp_
 				{
 				} catch (Exception ex)
 				{
-				      FillMessageObject("acsyshlpspprmhlp : InitializeControls()", "ILBO0001", ((Exception)ex).Message);
-				      throw new Exception(((Exception)ex).Message, ex);
+				      FillMessageObject("acsyshlpspprmhlp : InitializeControls()", "ILBO0001", ex.Message);
+				      throw new Exception(ex.Message, ex);
 				}
    }
 
@@ -415,8 +415,8 @@ namespace acsyshelp_
 				{
 				} catch (Exception ex)
 				{
-				      FillMessageObject("acsyshlpspprmhlp : ResetControls()", "ILBO0002", ((Exception)ex).Message);
-				      throw new Exception(((Exception)ex).Message, ex);
+				      FillMessageObject("acsyshlpspprmhlp : ResetControls()", "ILBO0002", ex.Message);
+				      throw new Exception(ex.Message, ex);
 				}
    }
    
@@ -426,8 +426,8 @@ namespace acsyshelp_
 				{
 				} catch (Exception ex)
 				{
-				      FillMessageObject("acsyshlpspprmhlp : ResetControls()", "ILBO0002", ((Exception)ex).Message);
-				      throw new Exception(((Exception)ex).Message, ex);
+				      FillMessageObject("acsyshlpspprmhlp : ResetControls()", "ILBO0002", ex.Message);
+				      throw new Exception(ex.Message, ex);
 				}
    }
 
@@ -437,8 +437,8 @@ namespace acsyshelp_
 				{
 				} catch (Exception ex)
 				{
-				      FillMessageObject("acsyshlpspprmhlp : ResetControls()", "ILBO0002", ((Exception)ex).Message);
-				      throw new Exception(((Exception)ex).Message, ex);
+				      FillMessageObject("acsyshlpspprmhlp : ResetControls()", "ILBO0002", ex.Message);
+				      throw new Exception(ex.Message, ex);
 				}
    }
    
@@ -448,8 +448,8 @@ namespace acsyshelp_
 				{
 				} catch (Exception ex)
 				{
-				      FillMessageObject("acsyshlpspprmhlp : ResetControls()", "ILBO0002", ((Exception)ex).Message);
-				      throw new Exception(((Exception)ex).Message, ex);
+				      FillMessageObject("acsyshlpspprmhlp : ResetControls()", "ILBO0002", ex.Message);
+				      throw new Exception(ex.Message, ex);
 				}
    }
    
@@ -459,8 +459,8 @@ namespace acsyshelp_
 				{
 				} catch (Exception ex)
 				{
-				      FillMessageObject("acsyshlpspprmhlp : ResetControls()", "ILBO0002", ((Exception)ex).Message);
-				      throw new Exception(((Exception)ex).Message, ex);
+				      FillMessageObject("acsyshlpspprmhlp : ResetControls()", "ILBO0002", ex.Message);
+				      throw new Exception(ex.Message, ex);
 				}
    }
    
@@ -470,8 +470,8 @@ namespace acsyshelp_
 				{
 				} catch (Exception ex)
 				{
-				      FillMessageObject("acsyshlpspprmhlp : ResetControls()", "ILBO0002", ((Exception)ex).Message);
-				      throw new Exception(((Exception)ex).Message, ex);
+				      FillMessageObject("acsyshlpspprmhlp : ResetControls()", "ILBO0002", ex.Message);
+				      throw new Exception(ex.Message, ex);
 				}
    }
    
@@ -481,8 +481,8 @@ namespace acsyshelp_
 				{
 				} catch (Exception ex)
 				{
-				      FillMessageObject("acsyshlpspprmhlp : AddViewInfo()", "ILBO0003", ((Exception)ex).Message);
-				      throw new Exception(((Exception)ex).Message, ex);
+				      FillMessageObject("acsyshlpspprmhlp : AddViewInfo()", "ILBO0003", ex.Message);
+				      throw new Exception(ex.Message, ex);
 				}
    }
    
@@ -492,8 +492,8 @@ namespace acsyshelp_
 				{
 				} catch (Exception ex)
 				{
-				      FillMessageObject("acsyshlpspprmhlp : AddViewInfo()", "ILBO0003", ((Exception)ex).Message);
-				      throw new Exception(((Exception)ex).Message, ex);
+				      FillMessageObject("acsyshlpspprmhlp : AddViewInfo()", "ILBO0003", ex.Message);
+				      throw new Exception(ex.Message, ex);
 				}
    }
 
@@ -507,8 +507,8 @@ namespace acsyshelp_
 				{
 				} catch (Exception ex)
 				{
-				      FillMessageObject("acsyshlpspprmhlp : AddViewInfo()", "ILBO0003", ((Exception)ex).Message);
-				      throw new Exception(((Exception)ex).Message, ex);
+				      FillMessageObject("acsyshlpspprmhlp : AddViewInfo()", "ILBO0003", ex.Message);
+				      throw new Exception(ex.Message, ex);
 				}
    }
    
@@ -518,8 +518,8 @@ namespace acsyshelp_
 				{
 				} catch (Exception ex)
 				{
-				      FillMessageObject("acsyshlpspprmhlp : AddViewInfo()", "ILBO0003", ((Exception)ex).Message);
-				      throw new Exception(((Exception)ex).Message, ex);
+				      FillMessageObject("acsyshlpspprmhlp : AddViewInfo()", "ILBO0003", ex.Message);
+				      throw new Exception(ex.Message, ex);
 				}
    }
 
@@ -529,8 +529,8 @@ namespace acsyshelp_
 				{
 				} catch (Exception ex)
 				{
-				      FillMessageObject("acsyshlpspprmhlp : AddViewInfo()", "ILBO0003", ((Exception)ex).Message);
-				      throw new Exception(((Exception)ex).Message, ex);
+				      FillMessageObject("acsyshlpspprmhlp : AddViewInfo()", "ILBO0003", ex.Message);
+				      throw new Exception(ex.Message, ex);
 				}
    }
    
@@ -540,8 +540,8 @@ namespace acsyshelp_
 				{
 				} catch (Exception ex)
 				{
-				      FillMessageObject("acsyshlpspprmhlp : AddViewInfo()", "ILBO0003", ((Exception)ex).Message);
-				      throw new Exception(((Exception)ex).Message, ex);
+				      FillMessageObject("acsyshlpspprmhlp : AddViewInfo()", "ILBO0003", ex.Message);
+				      throw new Exception(ex.Message, ex);
 				}
    }
    
@@ -551,8 +551,8 @@ namespace acsyshelp_
 				{
 				} catch (Exception ex)
 				{
-				      FillMessageObject("acsyshlpspprmhlp : AddViewInfo()", "ILBO0003", ((Exception)ex).Message);
-				      throw new Exception(((Exception)ex).Message, ex);
+				      FillMessageObject("acsyshlpspprmhlp : AddViewInfo()", "ILBO0003", ex.Message);
+				      throw new Exception(ex.Message, ex);
 				}
    }
    
@@ -562,8 +562,8 @@ namespace acsyshelp_
 				{
 				} catch (Exception ex)
 				{
-				      FillMessageObject("acsyshlpspprmhlp : AddViewInfo()", "ILBO0003", ((Exception)ex).Message);
-				      throw new Exception(((Exception)ex).Message, ex);
+				      FillMessageObject("acsyshlpspprmhlp : AddViewInfo()", "ILBO0003", ex.Message);
+				      throw new Exception(ex.Message, ex);
 				}
    }
    
@@ -580,8 +580,8 @@ namespace acsyshelp_
       }
       catch (Exception ex) 
       {
-        FillMessageObject("acsyshlpspprmhlp : GetControl(sControlID = \"" + sControlID + "\")", "ILBO0004", ((Exception)ex).Message);
-        throw new Exception(((Exception)ex).Message, ex);
+        FillMessageObject("acsyshlpspprmhlp : GetControl(sControlID = \"" + sControlID + "\")", "ILBO0004", ex.Message);
+        throw new Exception(ex.Message, ex);
       }
     }
    
@@ -594,8 +594,8 @@ namespace acsyshelp_
       }
       catch (Exception ex) 
       {
-        FillMessageObject("acsyshlpspprmhlp : GetControl(sControlID = \"" + sControlID + "\")", "ILBO0004", ((Exception)ex).Message);
-        throw new Exception(((Exception)ex).Message, ex);
+        FillMessageObject("acsyshlpspprmhlp : GetControl(sControlID = \"" + sControlID + "\")", "ILBO0004", ex.Message);
+        throw new Exception(ex.Message, ex);
       }
     }
 
@@ -608,8 +608,8 @@ namespace acsyshelp_
       }
       catch (Exception ex) 
       {
-        FillMessageObject("acsyshlpspprmhlp : GetControl(sControlID = \"" + sControlID + "\")", "ILBO0004", ((Exception)ex).Message);
-        throw new Exception(((Exception)ex).Message, ex);
+        FillMessageObject("acsyshlpspprmhlp : GetControl(sControlID = \"" + sControlID + "\")", "ILBO0004", ex.Message);
+        throw new Exception(ex.Message, ex);
       }
     }
 	   
@@ -622,8 +622,8 @@ namespace acsyshelp_
       }
       catch (Exception ex) 
       {
-        FillMessageObject("acsyshlpspprmhlp : GetControl(sControlID = \"" + sControlID + "\")", "ILBO0004", ((Exception)ex).Message);
-        throw new Exception(((Exception)ex).Message, ex);
+        FillMessageObject("acsyshlpspprmhlp : GetControl(sControlID = \"" + sControlID + "\")", "ILBO0004", ex.Message);
+        throw new Exception(ex.Message, ex);
       }
     }
 	  
@@ -636,8 +636,8 @@ namespace acsyshelp_
       }
       catch (Exception ex) 
       {
-        FillMessageObject("acsyshlpspprmhlp : GetControl(sControlID = \"" + sControlID + "\")", "ILBO0004", ((Exception)ex).Message);
-        throw new Exception(((Exception)ex).Message, ex);
+        FillMessageObject("acsyshlpspprmhlp : GetControl(sControlID = \"" + sControlID + "\")", "ILBO0004", ex.Message);
+        throw new Exception(ex.Message, ex);
       }
     }
 	   	 
@@ -650,8 +650,8 @@ namespace acsyshelp_
       }
       catch (Exception ex) 
       {
-        FillMessageObject("acsyshlpspprmhlp : GetControl(sControlID = \"" + sControlID + "\")", "ILBO0004", ((Exception)ex).Message);
-        throw new Exception(((Exception)ex).Message, ex);
+        FillMessageObject("acsyshlpspprmhlp : GetControl(sControlID = \"" + sControlID + "\")", "ILBO0004", ex.Message);
+        throw new Exception(ex.Message, ex);
       }
     }  
    
@@ -669,8 +669,8 @@ namespace acsyshelp_
 	        catch (Exception ex) 
 	        {
 	          FillMessageObject("acsyshlpspprmhlp : GetDataItem(sLinkID = \"" + sLinkID + "\", sDataItemName = \"" +
-	                             sDataItemName + "\", nInstance = " + nInstance + ")", "ILBO0005", ((Exception)ex).Message);
-	          throw new Exception(((Exception)ex).Message, ex);
+	                             sDataItemName + "\", nInstance = " + nInstance + ")", "ILBO0005", ex.Message);
+	          throw new Exception(ex.Message, ex);
 	        }
 	 }
    
@@ -684,8 +684,8 @@ namespace acsyshelp_
 	        catch (Exception ex) 
 	        {
 	          FillMessageObject("acsyshlpspprmhlp : GetDataItem(sLinkID = \"" + sLinkID + "\", sDataItemName = \"" +
-	                             sDataItemName + "\", nInstance = " + nInstance + ")", "ILBO0005", ((Exception)ex).Message);
-	          throw new Exception(((Exception)ex).Message, ex);
+	                             sDataItemName + "\", nInstance = " + nInstance + ")", "ILBO0005", ex.Message);
+	          throw new Exception(ex.Message, ex);
 	        }
 	 }
 	 
@@ -699,8 +699,8 @@ namespace acsyshelp_
 	        catch (Exception ex) 
 	        {
 	          FillMessageObject("acsyshlpspprmhlp : GetDataItem(sLinkID = \"" + sLinkID + "\", sDataItemName = \"" +
-	                             sDataItemName + "\", nInstance = " + nInstance + ")", "ILBO0005", ((Exception)ex).Message);
-	          throw new Exception(((Exception)ex).Message, ex);
+	                             sDataItemName + "\", nInstance = " + nInstance + ")", "ILBO0005", ex.Message);
+	          throw new Exception(ex.Message, ex);
 	        }
 	 }
 	  
@@ -714,8 +714,8 @@ namespace acsyshelp_
 	        catch (Exception ex) 
 	        {
 	          FillMessageObject("acsyshlpspprmhlp : GetDataItem(sLinkID = \"" + sLinkID + "\", sDataItemName = \"" +
-	                             sDataItemName + "\", nInstance = " + nInstance + ")", "ILBO0005", ((Exception)ex).Message);
-	          throw new Exception(((Exception)ex).Message, ex);
+	                             sDataItemName + "\", nInstance = " + nInstance + ")", "ILBO0005", ex.Message);
+	          throw new Exception(ex.Message, ex);
 	        }
 	 }
 	 
@@ -729,8 +729,8 @@ namespace acsyshelp_
 	        catch (Exception ex) 
 	        {
 	          FillMessageObject("acsyshlpspprmhlp : GetDataItem(sLinkID = \"" + sLinkID + "\", sDataItemName = \"" +
-	                             sDataItemName + "\", nInstance = " + nInstance + ")", "ILBO0005", ((Exception)ex).Message);
-	          throw new Exception(((Exception)ex).Message, ex);
+	                             sDataItemName + "\", nInstance = " + nInstance + ")", "ILBO0005", ex.Message);
+	          throw new Exception(ex.Message, ex);
 	        }
 	 }
 	 
@@ -744,8 +744,8 @@ namespace acsyshelp_
 	        catch (Exception ex) 
 	        {
 	          FillMessageObject("acsyshlpspprmhlp : GetDataItem(sLinkID = \"" + sLinkID + "\", sDataItemName = \"" +
-	                             sDataItemName + "\", nInstance = " + nInstance + ")", "ILBO0005", ((Exception)ex).Message);
-	          throw new Exception(((Exception)ex).Message, ex);
+	                             sDataItemName + "\", nInstance = " + nInstance + ")", "ILBO0005", ex.Message);
+	          throw new Exception(ex.Message, ex);
 	        }
 	 }
 
@@ -761,8 +761,8 @@ namespace acsyshelp_
 			          return 1;
 			  } catch (Exception ex) {
 			          FillMessageObject("acsyshlpspprmhlp : GetDataItemInstances(sLinkID = \"" + sLinkID + "\", sDataItemName = \"" +
-			                                                             sDataItemName + "\")", "ILBO0006", ((Exception)ex).Message);
-			          throw new Exception(((Exception)ex).Message, ex);
+			                                                             sDataItemName + "\")", "ILBO0006", ex.Message);
+			          throw new Exception(ex.Message, ex);
 			  
 			  }
 	}
@@ -776,8 +776,8 @@ namespace acsyshelp_
 			          return 1;
 			  } catch (Exception ex) {
 			          FillMessageObject("acsyshlpspprmhlp : GetDataItemInstances(sLinkID = \"" + sLinkID + "\", sDataItemName = \"" +
-			                                                             sDataItemName + "\")", "ILBO0006", ((Exception)ex).Message);
-			          throw new Exception(((Exception)ex).Message, ex);
+			                                                             sDataItemName + "\")", "ILBO0006", ex.Message);
+			          throw new Exception(ex.Message, ex);
 			  
 			  }
 	}
@@ -791,8 +791,8 @@ namespace acsyshelp_
 			          return 1;
 			  } catch (Exception ex) {
 			          FillMessageObject("acsyshlpspprmhlp : GetDataItemInstances(sLinkID = \"" + sLinkID + "\", sDataItemName = \"" +
-			                                                             sDataItemName + "\")", "ILBO0006", ((Exception)ex).Message);
-			          throw new Exception(((Exception)ex).Message, ex);
+			                                                             sDataItemName + "\")", "ILBO0006", ex.Message);
+			          throw new Exception(ex.Message, ex);
 			  
 			  }
 	}
@@ -806,8 +806,8 @@ namespace acsyshelp_
 			          return 1;
 			  } catch (Exception ex) {
 			          FillMessageObject("acsyshlpspprmhlp : GetDataItemInstances(sLinkID = \"" + sLinkID + "\", sDataItemName = \"" +
-			                                                             sDataItemName + "\")", "ILBO0006", ((Exception)ex).Message);
-			          throw new Exception(((Exception)ex).Message, ex);
+			                                                             sDataItemName + "\")", "ILBO0006", ex.Message);
+			          throw new Exception(ex.Message, ex);
 			  
 			  }
 	}
@@ -821,8 +821,8 @@ namespace acsyshelp_
 			          return 1;
 			  } catch (Exception ex) {
 			          FillMessageObject("acsyshlpspprmhlp : GetDataItemInstances(sLinkID = \"" + sLinkID + "\", sDataItemName = \"" +
-			                                                             sDataItemName + "\")", "ILBO0006", ((Exception)ex).Message);
-			          throw new Exception(((Exception)ex).Message, ex);
+			                                                             sDataItemName + "\")", "ILBO0006", ex.Message);
+			          throw new Exception(ex.Message, ex);
 			  
 			  }
 	}
@@ -836,8 +836,8 @@ namespace acsyshelp_
 			          return 1;
 			  } catch (Exception ex) {
 			          FillMessageObject("acsyshlpspprmhlp : GetDataItemInstances(sLinkID = \"" + sLinkID + "\", sDataItemName = \"" +
-			                                                             sDataItemName + "\")", "ILBO0006", ((Exception)ex).Message);
-			          throw new Exception(((Exception)ex).Message, ex);
+			                                                             sDataItemName + "\")", "ILBO0006", ex.Message);
+			          throw new Exception(ex.Message, ex);
 			  
 			  }
 	}
@@ -849,8 +849,8 @@ namespace acsyshelp_
 			          
 			  } catch (Exception ex) {
 			          FillMessageObject("acsyshlpspprmhlp : SetDataItem(sLinkID = \"" + sLinkID + "\", sDataItemName = \"" +
-			                                                             sDataItemName + "\", nInstance = " + nInstance + ", sValue = \"" + sValue + "\")", "ILBO0007", ((Exception)ex).Message);
-			          throw new Exception(((Exception)ex).Message, ex);
+			                                                             sDataItemName + "\", nInstance = " + nInstance + ", sValue = \"" + sValue + "\")", "ILBO0007", ex.Message);
+			          throw new Exception(ex.Message, ex);
 			  
 			  }
 	}
@@ -862,8 +862,8 @@ namespace acsyshelp_
 			          
 			  } catch (Exception ex) {
 			          FillMessageObject("acsyshlpspprmhlp : SetDataItem(sLinkID = \"" + sLinkID + "\", sDataItemName = \"" +
-			                                                             sDataItemName + "\", nInstance = " + nInstance + ", sValue = \"" + sValue + "\")", "ILBO0007", ((Exception)ex).Message);
-			          throw new Exception(((Exception)ex).Message, ex);
+			                                                             sDataItemName + "\", nInstance = " + nInstance + ", sValue = \"" + sValue + "\")", "ILBO0007", ex.Message);
+			          throw new Exception(ex.Message, ex);
 			  
 			  }
 	}
@@ -875,8 +875,8 @@ namespace acsyshelp_
 			          
 			  } catch (Exception ex) {
 			          FillMessageObject("acsyshlpspprmhlp : SetDataItem(sLinkID = \"" + sLinkID + "\", sDataItemName = \"" +
-			                                                             sDataItemName + "\", nInstance = " + nInstance + ", sValue = \"" + sValue + "\")", "ILBO0007", ((Exception)ex).Message);
-			          throw new Exception(((Exception)ex).Message, ex);
+			                                                             sDataItemName + "\", nInstance = " + nInstance + ", sValue = \"" + sValue + "\")", "ILBO0007", ex.Message);
+			          throw new Exception(ex.Message, ex);
 			  
 			  }
 	}
@@ -889,8 +889,8 @@ namespace acsyshelp_
 			          
 			  } catch (Exception ex) {
 			          FillMessageObject("acsyshlpspprmhlp : SetDataItem(sLinkID = \"" + sLinkID + "\", sDataItemName = \"" +
-			                                                             sDataItemName + "\", nInstance = " + nInstance + ", sValue = \"" + sValue + "\")", "ILBO0007", ((Exception)ex).Message);
-			          throw new Exception(((Exception)ex).Message, ex);
+			                                                             sDataItemName + "\", nInstance = " + nInstance + ", sValue = \"" + sValue + "\")", "ILBO0007", ex.Message);
+			          throw new Exception(ex.Message, ex);
 			  
 			  }
 	}
@@ -934,8 +934,8 @@ namespace acsyshelp_
 			  }
 			  catch (Exception ex)
 			  {
-			          FillMessageObject("acsyshlpspprmhlp : GetVariable(sVariable = \"" + sVariable + "\")", "ILBO0008", ((Exception)ex).Message);
-			          throw new Exception(((Exception)ex).Message, ex);
+			          FillMessageObject("acsyshlpspprmhlp : GetVariable(sVariable = \"" + sVariable + "\")", "ILBO0008", ex.Message);
+			          throw new Exception(ex.Message, ex);
 	      }
    }
    
@@ -948,8 +948,8 @@ namespace acsyshelp_
 			  }
 			  catch (Exception ex)
 			  {
-			          FillMessageObject("acsyshlpspprmhlp : GetVariable(sVariable = \"" + sVariable + "\")", "ILBO0008", ((Exception)ex).Message);
-			          throw new Exception(((Exception)ex).Message, ex);
+			          FillMessageObject("acsyshlpspprmhlp : GetVariable(sVariable = \"" + sVariable + "\")", "ILBO0008", ex.Message);
+			          throw new Exception(ex.Message, ex);
 	      }
    }
    
@@ -967,7 +967,7 @@ namespace acsyshelp_
 			  } catch (Exception ex) {
 			          FillMessageObject("acsyshlpspprmhlp : PerformTask(sControlID = \"" + sControlID + "\"" + 
 			          ",  sEventName = \"" + sEventName + "\", sEventDetails = \"" + sEventDetails + "\")", 
-			                                                  "ILBO0009", ((Exception)ex).Message);
+			                                                  "ILBO0009", ex.Message);
 			          return false;
 		  }
     }
@@ -980,7 +980,7 @@ namespace acsyshelp_
 			  } catch (Exception ex) {
 			          FillMessageObject("acsyshlpspprmhlp : PerformTask(sControlID = \"" + sControlID + "\"" + 
 			          ",  sEventName = \"" + sEventName + "\", sEventDetails = \"" + sEventDetails + "\")", 
-			                                                  "ILBO0009", ((Exception)ex).Message);
+			                                                  "ILBO0009", ex.Message);
 			          return false;
 		  }
     }
@@ -994,7 +994,7 @@ namespace acsyshelp_
 			  } catch (Exception ex) {
 			          FillMessageObject("acsyshlpspprmhlp : PerformTask(sControlID = \"" + sControlID + "\"" + 
 			          ",  sEventName = \"" + sEventName + "\", sEventDetails = \"" + sEventDetails + "\")", 
-			                                                  "ILBO0009", ((Exception)ex).Message);
+			                                                  "ILBO0009", ex.Message);
 			          return false;
 		  }
     }
@@ -1007,7 +1007,7 @@ namespace acsyshelp_
 			  } catch (Exception ex) {
 			          FillMessageObject("acsyshlpspprmhlp : PerformTask(sControlID = \"" + sControlID + "\"" + 
 			          ",  sEventName = \"" + sEventName + "\", sEventDetails = \"" + sEventDetails + "\")", 
-			                                                  "ILBO0009", ((Exception)ex).Message);
+			                                                  "ILBO0009", ex.Message);
 			          return false;
 		  }
     }
@@ -1022,7 +1022,7 @@ namespace acsyshelp_
 			  } catch (Exception ex) {
 			          FillMessageObject("acsyshlpspprmhlp : PerformTask(sControlID = \"" + sControlID + "\"" + 
 			          ",  sEventName = \"" + sEventName + "\", sEventDetails = \"" + sEventDetails + "\")", 
-			                                                  "ILBO0009", ((Exception)ex).Message);
+			                                                  "ILBO0009", ex.Message);
 			          return false;
 		  }
     }   
@@ -1036,7 +1036,7 @@ namespace acsyshelp_
 			  } catch (Exception ex) {
 			          FillMessageObject("acsyshlpspprmhlp : PerformTask(sControlID = \"" + sControlID + "\"" + 
 			          ",  sEventName = \"" + sEventName + "\", sEventDetails = \"" + sEventDetails + "\")", 
-			                                                  "ILBO0009", ((Exception)ex).Message);
+			                                                  "ILBO0009", ex.Message);
 			          return false;
 		  }
     }  
@@ -1053,7 +1053,7 @@ namespace acsyshelp_
 			  } catch (Exception ex) {
 			          FillMessageObject("acsyshlpspprmhlp : PerformTask(sControlID = \"" + sControlID + "\"" + 
 			          ",  sEventName = \"" + sEventName + "\", sEventDetails = \"" + sEventDetails + "\")", 
-			                                                  "ILBO0009", ((Exception)ex).Message);
+			                                                  "ILBO0009", ex.Message);
 			          return false;
 		  }
     }   
@@ -1066,7 +1066,7 @@ namespace acsyshelp_
 			  } catch (Exception ex) {
 			          FillMessageObject("acsyshlpspprmhlp : PerformTask(sControlID = \"" + sControlID + "\"" + 
 			          ",  sEventName = \"" + sEventName + "\", sEventDetails = \"" + sEventDetails + "\")", 
-			                                                  "ILBO0009", ((Exception)ex).Message);
+			                                                  "ILBO0009", ex.Message);
 			          return false;
 		  }
     } 
@@ -1079,7 +1079,7 @@ namespace acsyshelp_
 			  } catch (Exception ex) {
 			          FillMessageObject("acsyshlpspprmhlp : PerformTask(sControlID = \"" + sControlID + "\"" + 
 			          ",  sEventName = \"" + sEventName + "\", sEventDetails = \"" + sEventDetails + "\")", 
-			                                                  "ILBO0009", ((Exception)ex).Message);
+			                                                  "ILBO0009", ex.Message);
 			          return false;
 		  }
     }   
@@ -1092,7 +1092,7 @@ namespace acsyshelp_
 			  } catch (Exception ex) {
 			          FillMessageObject("acsyshlpspprmhlp : PerformTask(sControlID = \"" + sControlID + "\"" + 
 			          ",  sEventName = \"" + sEventName + "\", sEventDetails = \"" + sEventDetails + "\")", 
-			                                                  "ILBO0009", ((Exception)ex).Message);
+			                                                  "ILBO0009", ex.Message);
 			          return false;
 		  }
     }
@@ -1135,8 +1135,8 @@ namespace acsyshelp_
 	        }
 	        catch (Exception ex) 
 	        {
-				FillMessageObject("acsyshlpspprmhlp : UpdateScreenData(sTabName = \"" + sTabName + "\", nodeScreenInfo =\"" + ((XmlNode)nodeScreenInfo).OuterXml + "\")", "ILBO0010", ((Exception)ex).Message);
-				throw new Exception(((Exception)ex).Message, ex);
+				FillMessageObject("acsyshlpspprmhlp : UpdateScreenData(sTabName = \"" + sTabName + "\", nodeScreenInfo =\"" + nodeScreenInfo.OuterXml + "\")", "ILBO0010", ex.Message);
+				throw new Exception(ex.Message, ex);
 
 	        }
 	 }
@@ -1148,8 +1148,8 @@ namespace acsyshelp_
 	        }
 	        catch (Exception ex) 
 	        {
-				FillMessageObject("acsyshlpspprmhlp : UpdateScreenData(sTabName = \"" + sTabName + "\", nodeScreenInfo =\"" + ((XmlNode)nodeScreenInfo).OuterXml + "\")", "ILBO0010", ((Exception)ex).Message);
-				throw new Exception(((Exception)ex).Message, ex);
+				FillMessageObject("acsyshlpspprmhlp : UpdateScreenData(sTabName = \"" + sTabName + "\", nodeScreenInfo =\"" + nodeScreenInfo.OuterXml + "\")", "ILBO0010", ex.Message);
+				throw new Exception(ex.Message, ex);
 
 	        }
 	 }
@@ -1165,8 +1165,8 @@ namespace acsyshelp_
 	        }
 	        catch (Exception ex) 
 	        {
-				FillMessageObject("acsyshlpspprmhlp : UpdateScreenData(sTabName = \"" + sTabName + "\", nodeScreenInfo =\"" + ((XmlNode)nodeScreenInfo).OuterXml + "\")", "ILBO0010", ((Exception)ex).Message);
-				throw new Exception(((Exception)ex).Message, ex);
+				FillMessageObject("acsyshlpspprmhlp : UpdateScreenData(sTabName = \"" + sTabName + "\", nodeScreenInfo =\"" + nodeScreenInfo.OuterXml + "\")", "ILBO0010", ex.Message);
+				throw new Exception(ex.Message, ex);
 
 	        }
 	 }
@@ -1178,8 +1178,8 @@ namespace acsyshelp_
 	        }
 	        catch (Exception ex) 
 	        {
-				FillMessageObject("acsyshlpspprmhlp : UpdateScreenData(sTabName = \"" + sTabName + "\", nodeScreenInfo =\"" + ((XmlNode)nodeScreenInfo).OuterXml + "\")", "ILBO0010", ((Exception)ex).Message);
-				throw new Exception(((Exception)ex).Message, ex);
+				FillMessageObject("acsyshlpspprmhlp : UpdateScreenData(sTabName = \"" + sTabName + "\", nodeScreenInfo =\"" + nodeScreenInfo.OuterXml + "\")", "ILBO0010", ex.Message);
+				throw new Exception(ex.Message, ex);
 
 	        }
 	 }
@@ -1191,8 +1191,8 @@ namespace acsyshelp_
 	        }
 	        catch (Exception ex) 
 	        {
-				FillMessageObject("acsyshlpspprmhlp : UpdateScreenData(sTabName = \"" + sTabName + "\", nodeScreenInfo =\"" + ((XmlNode)nodeScreenInfo).OuterXml + "\")", "ILBO0010", ((Exception)ex).Message);
-				throw new Exception(((Exception)ex).Message, ex);
+				FillMessageObject("acsyshlpspprmhlp : UpdateScreenData(sTabName = \"" + sTabName + "\", nodeScreenInfo =\"" + nodeScreenInfo.OuterXml + "\")", "ILBO0010", ex.Message);
+				throw new Exception(ex.Message, ex);
 
 	        }
 	 }
@@ -1206,8 +1206,8 @@ namespace acsyshelp_
 	        }
 	        catch (Exception ex) 
 	        {
-				FillMessageObject("acsyshlpspprmhlp : UpdateScreenData(sTabName = \"" + sTabName + "\", nodeScreenInfo =\"" + ((XmlNode)nodeScreenInfo).OuterXml + "\")", "ILBO0010", ((Exception)ex).Message);
-				throw new Exception(((Exception)ex).Message, ex);
+				FillMessageObject("acsyshlpspprmhlp : UpdateScreenData(sTabName = \"" + sTabName + "\", nodeScreenInfo =\"" + nodeScreenInfo.OuterXml + "\")", "ILBO0010", ex.Message);
+				throw new Exception(ex.Message, ex);
 
 	        }
 	 }
@@ -1219,7 +1219,7 @@ namespace acsyshelp_
 	        }
 	        catch (Exception ex1) 
 	        {
-				FillMessageObject("acsyshlpspprmhlp : UpdateScreenData(sTabName = \"" + sTabName + "\", nodeScreenInfo =\"" + ((XmlNode)nodeScreenInfo).OuterXml + "\")", "ILBO0010", ex1.Message);
+				FillMessageObject("acsyshlpspprmhlp : UpdateScreenData(sTabName = \"" + sTabName + "\", nodeScreenInfo =\"" + nodeScreenInfo.OuterXml + "\")", "ILBO0010", ex1.Message);
 				throw new Exception(ex1.Message, ex1);
 
 	        }
@@ -1232,7 +1232,7 @@ namespace acsyshelp_
 	        }
 	        catch (Exception ex1) 
 	        {
-				FillMessageObject("acsyshlpspprmhlp : UpdateScreenData(sTabName = \"" + sTabName + "\", nodeScreenInfo =\"" + ((XmlNode)nodeScreenInfo).OuterXml + "\")", "ILBO0010", ex1.Message);
+				FillMessageObject("acsyshlpspprmhlp : UpdateScreenData(sTabName = \"" + sTabName + "\", nodeScreenInfo =\"" + nodeScreenInfo.OuterXml + "\")", "ILBO0010", ex1.Message);
 				throw new Exception(ex1.Message, ex1);
 
 	        }
@@ -1244,8 +1244,8 @@ namespace acsyshelp_
           try {
                      return true;
           } catch (Exception ex) {
-                     FillMessageObject("acsyshlpspprmhlp : PreProcess1()", "ILBO0011", ((Exception)ex).Message);
-                     throw new Exception(((Exception)ex).Message, ex);
+                     FillMessageObject("acsyshlpspprmhlp : PreProcess1()", "ILBO0011", ex.Message);
+                     throw new Exception(ex.Message, ex);
           }
      }
      
@@ -1254,8 +1254,8 @@ namespace acsyshelp_
           try {
                      return true;
           } catch (Exception ex) {
-                     FillMessageObject("acsyshlpspprmhlp : PreProcess1()", "ILBO0011", ((Exception)ex).Message);
-                     throw new Exception(((Exception)ex).Message, ex);
+                     FillMessageObject("acsyshlpspprmhlp : PreProcess1()", "ILBO0011", ex.Message);
+                     throw new Exception(ex.Message, ex);
           }
      }   
 
@@ -1265,8 +1265,8 @@ namespace acsyshelp_
           try {
                      return true;
           } catch (Exception ex) {
-                     FillMessageObject("acsyshlpspprmhlp : PreProcess1()", "ILBO0011", ((Exception)ex).Message);
-                     throw new Exception(((Exception)ex).Message, ex);
+                     FillMessageObject("acsyshlpspprmhlp : PreProcess1()", "ILBO0011", ex.Message);
+                     throw new Exception(ex.Message, ex);
           }
      }
      
@@ -1275,8 +1275,8 @@ namespace acsyshelp_
           try {
                      return true;
           } catch (Exception ex) {
-                     FillMessageObject("acsyshlpspprmhlp : PreProcess1()", "ILBO0011", ((Exception)ex).Message);
-                     throw new Exception(((Exception)ex).Message, ex);
+                     FillMessageObject("acsyshlpspprmhlp : PreProcess1()", "ILBO0011", ex.Message);
+                     throw new Exception(ex.Message, ex);
           }
      }
      
@@ -1306,8 +1306,8 @@ namespace acsyshelp_
           try {
 				return true;
           } catch (Exception ex) {
-                     FillMessageObject("acsyshlpspprmhlp : PreProcess2()", "ILBO0012", ((Exception)ex).Message);
-                     throw new Exception(((Exception)ex).Message, ex);
+                     FillMessageObject("acsyshlpspprmhlp : PreProcess2()", "ILBO0012", ex.Message);
+                     throw new Exception(ex.Message, ex);
           }
      }
      
@@ -1316,8 +1316,8 @@ namespace acsyshelp_
           try {
 				return true;
           } catch (Exception ex) {
-                     FillMessageObject("acsyshlpspprmhlp : PreProcess2()", "ILBO0012", ((Exception)ex).Message);
-                     throw new Exception(((Exception)ex).Message, ex);
+                     FillMessageObject("acsyshlpspprmhlp : PreProcess2()", "ILBO0012", ex.Message);
+                     throw new Exception(ex.Message, ex);
           }
      }
      
@@ -1329,8 +1329,8 @@ namespace acsyshelp_
           try {
                      return true;
           } catch (Exception ex) {
-                     FillMessageObject("acsyshlpspprmhlp : PreProcess1()", "ILBO0011", ((Exception)ex).Message);
-                     throw new Exception(((Exception)ex).Message, ex);
+                     FillMessageObject("acsyshlpspprmhlp : PreProcess1()", "ILBO0011", ex.Message);
+                     throw new Exception(ex.Message, ex);
           }
      }
      
@@ -1339,8 +1339,8 @@ namespace acsyshelp_
           try {
                      return true;
           } catch (Exception ex) {
-                     FillMessageObject("acsyshlpspprmhlp : PreProcess1()", "ILBO0011", ((Exception)ex).Message);
-                     throw new Exception(((Exception)ex).Message, ex);
+                     FillMessageObject("acsyshlpspprmhlp : PreProcess1()", "ILBO0011", ex.Message);
+                     throw new Exception(ex.Message, ex);
           }
      }
 
@@ -1349,8 +1349,8 @@ namespace acsyshelp_
           try {
 				return true;
           } catch (Exception ex) {
-                     FillMessageObject("acsyshlpspprmhlp : PreProcess2()", "ILBO0012", ((Exception)ex).Message);
-                     throw new Exception(((Exception)ex).Message, ex);
+                     FillMessageObject("acsyshlpspprmhlp : PreProcess2()", "ILBO0012", ex.Message);
+                     throw new Exception(ex.Message, ex);
           }
      }
      
@@ -1359,8 +1359,8 @@ namespace acsyshelp_
           try {
 				return true;
           } catch (Exception ex) {
-                     FillMessageObject("acsyshlpspprmhlp : PreProcess2()", "ILBO0012", ((Exception)ex).Message);
-                     throw new Exception(((Exception)ex).Message, ex);
+                     FillMessageObject("acsyshlpspprmhlp : PreProcess2()", "ILBO0012", ex.Message);
+                     throw new Exception(ex.Message, ex);
           }
      }
      
@@ -1389,8 +1389,8 @@ namespace acsyshelp_
           try {
 				return true;
           } catch (Exception ex) {
-                     FillMessageObject("acsyshlpspprmhlp : PreProcess3()", "ILBO0013", ((Exception)ex).Message);
-                     throw new Exception(((Exception)ex).Message, ex);
+                     FillMessageObject("acsyshlpspprmhlp : PreProcess3()", "ILBO0013", ex.Message);
+                     throw new Exception(ex.Message, ex);
           }
      }
      
@@ -1399,8 +1399,8 @@ namespace acsyshelp_
           try {
 				return true;
           } catch (Exception ex) {
-                     FillMessageObject("acsyshlpspprmhlp : PreProcess3()", "ILBO0013", ((Exception)ex).Message);
-                     throw new Exception(((Exception)ex).Message, ex);
+                     FillMessageObject("acsyshlpspprmhlp : PreProcess3()", "ILBO0013", ex.Message);
+                     throw new Exception(ex.Message, ex);
           }
      }
      
@@ -1412,8 +1412,8 @@ namespace acsyshelp_
           try {
                      return true;
           } catch (Exception ex) {
-                     FillMessageObject("acsyshlpspprmhlp : PreProcess1()", "ILBO0011", ((Exception)ex).Message);
-                     throw new Exception(((Exception)ex).Message, ex);
+                     FillMessageObject("acsyshlpspprmhlp : PreProcess1()", "ILBO0011", ex.Message);
+                     throw new Exception(ex.Message, ex);
           }
      }
      
@@ -1422,8 +1422,8 @@ namespace acsyshelp_
           try {
                      return true;
           } catch (Exception ex) {
-                     FillMessageObject("acsyshlpspprmhlp : PreProcess1()", "ILBO0011", ((Exception)ex).Message);
-                     throw new Exception(((Exception)ex).Message, ex);
+                     FillMessageObject("acsyshlpspprmhlp : PreProcess1()", "ILBO0011", ex.Message);
+                     throw new Exception(ex.Message, ex);
           }
      }
 
@@ -1432,8 +1432,8 @@ namespace acsyshelp_
           try {
 				return true;
           } catch (Exception ex) {
-                     FillMessageObject("acsyshlpspprmhlp : PreProcess3()", "ILBO0013", ((Exception)ex).Message);
-                     throw new Exception(((Exception)ex).Message, ex);
+                     FillMessageObject("acsyshlpspprmhlp : PreProcess3()", "ILBO0013", ex.Message);
+                     throw new Exception(ex.Message, ex);
           }
      }
      
@@ -1442,8 +1442,8 @@ namespace acsyshelp_
           try {
 				return true;
           } catch (Exception ex) {
-                     FillMessageObject("acsyshlpspprmhlp : PreProcess3()", "ILBO0013", ((Exception)ex).Message);
-                     throw new Exception(((Exception)ex).Message, ex);
+                     FillMessageObject("acsyshlpspprmhlp : PreProcess3()", "ILBO0013", ex.Message);
+                     throw new Exception(ex.Message, ex);
           }
      }
      
@@ -1477,8 +1477,8 @@ namespace acsyshelp_
                     return null;
          } catch (Exception ex)
          {
-                     FillMessageObject("acsyshlpspprmhlp : GetContextValue(sContextName = \"" + sContextName + "\")", "ILBO0014", ((Exception)ex).Message);
-                     throw new Exception(((Exception)ex).Message, ex);
+                     FillMessageObject("acsyshlpspprmhlp : GetContextValue(sContextName = \"" + sContextName + "\")", "ILBO0014", ex.Message);
+                     throw new Exception(ex.Message, ex);
          }
    }
    
@@ -1488,8 +1488,8 @@ namespace acsyshelp_
                     return null;
          } catch (Exception ex)
          {
-                     FillMessageObject("acsyshlpspprmhlp : GetContextValue(sContextName = \"" + sContextName + "\")", "ILBO0014", ((Exception)ex).Message);
-                     throw new Exception(((Exception)ex).Message, ex);
+                     FillMessageObject("acsyshlpspprmhlp : GetContextValue(sContextName = \"" + sContextName + "\")", "ILBO0014", ex.Message);
+                     throw new Exception(ex.Message, ex);
          }
    }
 
@@ -1499,8 +1499,8 @@ namespace acsyshelp_
                     return null;
          } catch (Exception ex)
          {
-                     FillMessageObject("acsyshlpspprmhlp : GetContextValue(sContextName = \"" + sContextName + "\")", "ILBO0014", ((Exception)ex).Message);
-                     throw new Exception(((Exception)ex).Message, ex);
+                     FillMessageObject("acsyshlpspprmhlp : GetContextValue(sContextName = \"" + sContextName + "\")", "ILBO0014", ex.Message);
+                     throw new Exception(ex.Message, ex);
          }
    }
    
@@ -1510,8 +1510,8 @@ namespace acsyshelp_
                     return null;
          } catch (Exception ex)
          {
-                     FillMessageObject("acsyshlpspprmhlp : GetContextValue(sContextName = \"" + sContextName + "\")", "ILBO0014", ((Exception)ex).Message);
-                     throw new Exception(((Exception)ex).Message, ex);
+                     FillMessageObject("acsyshlpspprmhlp : GetContextValue(sContextName = \"" + sContextName + "\")", "ILBO0014", ex.Message);
+                     throw new Exception(ex.Message, ex);
          }
    }
 
@@ -1545,8 +1545,8 @@ namespace acsyshelp_
 			catch (Exception ex)
 			{
 			        FillMessageObject("acsyshlpspprmhlp : SetContextValue(sContextName = \"" + sContextName + 
-			                           "\", sContextValue = " + sContextValue + ")", "ILBO0015", ((Exception)ex).Message);
-			        throw new Exception(((Exception)ex).Message, ex);
+			                           "\", sContextValue = " + sContextValue + ")", "ILBO0015", ex.Message);
+			        throw new Exception(ex.Message, ex);
 			}
   }
   
@@ -1558,8 +1558,8 @@ namespace acsyshelp_
 			catch (Exception ex)
 			{
 			        FillMessageObject("acsyshlpspprmhlp : SetContextValue(sContextName = \"" + sContextName + 
-			                           "\", sContextValue = " + sContextValue + ")", "ILBO0015", ((Exception)ex).Message);
-			        throw new Exception(((Exception)ex).Message, ex);
+			                           "\", sContextValue = " + sContextValue + ")", "ILBO0015", ex.Message);
+			        throw new Exception(ex.Message, ex);
 			}
   }
   
@@ -1571,8 +1571,8 @@ namespace acsyshelp_
 			catch (Exception ex)
 			{
 			        FillMessageObject("acsyshlpspprmhlp : SetContextValue(sContextName = \"" + sContextName + 
-			                           "\", sContextValue = " + sContextValue + ")", "ILBO0015", ((Exception)ex).Message);
-			        throw new Exception(((Exception)ex).Message, ex);
+			                           "\", sContextValue = " + sContextValue + ")", "ILBO0015", ex.Message);
+			        throw new Exception(ex.Message, ex);
 			}
   }
   
@@ -1584,8 +1584,8 @@ namespace acsyshelp_
 			catch (Exception ex)
 			{
 			        FillMessageObject("acsyshlpspprmhlp : SetContextValue(sContextName = \"" + sContextName + 
-			                           "\", sContextValue = " + sContextValue + ")", "ILBO0015", ((Exception)ex).Message);
-			        throw new Exception(((Exception)ex).Message, ex);
+			                           "\", sContextValue = " + sContextValue + ")", "ILBO0015", ex.Message);
+			        throw new Exception(ex.Message, ex);
 			}
   }
   
@@ -1620,8 +1620,8 @@ namespace acsyshelp_
 	 {
 	 			try {
 			   } catch (Exception ex) {
-			             FillMessageObject("acsyshlpspprmhlp : GetScreenData(sTabName = \"" + sTabName + "\", nodeScreenInfo = \"" + ((XmlNode)nodeScreenInfo).OuterXml + "\")", "ILBO0016", ((Exception)ex).Message);
-			             throw new Exception(((Exception)ex).Message, ex);
+			             FillMessageObject("acsyshlpspprmhlp : GetScreenData(sTabName = \"" + sTabName + "\", nodeScreenInfo = \"" + nodeScreenInfo.OuterXml + "\")", "ILBO0016", ex.Message);
+			             throw new Exception(ex.Message, ex);
 			   }
 	 }
 	 
@@ -1629,8 +1629,8 @@ namespace acsyshelp_
 	 {
 	 			try {
 			   } catch (Exception ex) {
-			             FillMessageObject("acsyshlpspprmhlp : GetScreenData(sTabName = \"" + sTabName + "\", nodeScreenInfo = \"" + ((XmlNode)nodeScreenInfo).OuterXml + "\")", "ILBO0016", ((Exception)ex).Message);
-			             throw new Exception(((Exception)ex).Message, ex);
+			             FillMessageObject("acsyshlpspprmhlp : GetScreenData(sTabName = \"" + sTabName + "\", nodeScreenInfo = \"" + nodeScreenInfo.OuterXml + "\")", "ILBO0016", ex.Message);
+			             throw new Exception(ex.Message, ex);
 			   }
 	 }
 	 
@@ -1638,8 +1638,8 @@ namespace acsyshelp_
 	 {
 	 			try {
 			   } catch (Exception ex) {
-			             FillMessageObject("acsyshlpspprmhlp : GetScreenData(sTabName = \"" + sTabName + "\", nodeScreenInfo = \"" + ((XmlNode)nodeScreenInfo).OuterXml + "\")", "ILBO0016", ((Exception)ex).Message);
-			             throw new Exception(((Exception)ex).Message, ex);
+			             FillMessageObject("acsyshlpspprmhlp : GetScreenData(sTabName = \"" + sTabName + "\", nodeScreenInfo = \"" + nodeScreenInfo.OuterXml + "\")", "ILBO0016", ex.Message);
+			             throw new Exception(ex.Message, ex);
 			   }
 	 }
 	 
@@ -1647,8 +1647,8 @@ namespace acsyshelp_
 	 {
 	 			try {
 			   } catch (Exception ex) {
-			             FillMessageObject("acsyshlpspprmhlp : GetScreenData(sTabName = \"" + sTabName + "\", nodeScreenInfo = \"" + ((XmlNode)nodeScreenInfo).OuterXml + "\")", "ILBO0016", ((Exception)ex).Message);
-			             throw new Exception(((Exception)ex).Message, ex);
+			             FillMessageObject("acsyshlpspprmhlp : GetScreenData(sTabName = \"" + sTabName + "\", nodeScreenInfo = \"" + nodeScreenInfo.OuterXml + "\")", "ILBO0016", ex.Message);
+			             throw new Exception(ex.Message, ex);
 			   }
 	 }
 	 
@@ -1656,7 +1656,7 @@ namespace acsyshelp_
 	 {
 	 			try {
 			   } catch (Exception ex1) {
-			             FillMessageObject("acsyshlpspprmhlp : GetScreenData(sTabName = \"" + sTabName + "\", nodeScreenInfo = \"" + ((XmlNode)nodeScreenInfo).OuterXml + "\")", "ILBO0016", ex1.Message);
+			             FillMessageObject("acsyshlpspprmhlp : GetScreenData(sTabName = \"" + sTabName + "\", nodeScreenInfo = \"" + nodeScreenInfo.OuterXml + "\")", "ILBO0016", ex1.Message);
 			             throw new Exception(ex1.Message, ex1);
 			   }
 	 }
@@ -1665,7 +1665,7 @@ namespace acsyshelp_
 	 {
 	 			try {
 			   } catch (Exception ex1) {
-			             FillMessageObject("acsyshlpspprmhlp : GetScreenData(sTabName = \"" + sTabName + "\", nodeScreenInfo = \"" + ((XmlNode)nodeScreenInfo).OuterXml + "\")", "ILBO0016", ex1.Message);
+			             FillMessageObject("acsyshlpspprmhlp : GetScreenData(sTabName = \"" + sTabName + "\", nodeScreenInfo = \"" + nodeScreenInfo.OuterXml + "\")", "ILBO0016", ex1.Message);
 			             throw new Exception(ex1.Message, ex1);
 			   }
 	 }
@@ -1681,8 +1681,8 @@ namespace acsyshelp_
 		   catch (Exception ex)
 		   {
 			        FillMessageObject("acsyshlpspprmhlp : GetTaskData(sTabName = \"" + sTabName + "\", sTaskName = \"" + sTaskName + 
-			                           "\",  nodeScreenInfo = \"" + ((XmlNode)nodeScreenInfo).OuterXml + "\" )", "ILBO0017", ((Exception)ex).Message);
-			        throw new Exception(((Exception)ex).Message, ex);
+			                           "\",  nodeScreenInfo = \"" + nodeScreenInfo.OuterXml + "\" )", "ILBO0017", ex.Message);
+			        throw new Exception(ex.Message, ex);
 			   }
    }
     public void GetTaskData_End(ref System.String sTabName, ref System.String sTaskName, ref XmlNode nodeScreenInfo)
@@ -1693,8 +1693,8 @@ namespace acsyshelp_
 		   catch (Exception ex)
 		   {
 			        FillMessageObject("acsyshlpspprmhlp : GetTaskData(sTabName = \"" + sTabName + "\", sTaskName = \"" + sTaskName + 
-			                           "\",  nodeScreenInfo = \"" + ((XmlNode)nodeScreenInfo).OuterXml + "\" )", "ILBO0017", ((Exception)ex).Message);
-			        throw new Exception(((Exception)ex).Message, ex);
+			                           "\",  nodeScreenInfo = \"" + nodeScreenInfo.OuterXml + "\" )", "ILBO0017", ex.Message);
+			        throw new Exception(ex.Message, ex);
 			   }
    }
    
@@ -1706,7 +1706,7 @@ namespace acsyshelp_
 		   catch (Exception ex1)
 		   {
 			        FillMessageObject("acsyshlpspprmhlp : GetTaskData(sTabName = \"" + sTabName + "\", sTaskName = \"" + sTaskName + 
-			                           "\",  nodeScreenInfo = \"" + ((XmlNode)nodeScreenInfo).OuterXml + "\" )", "ILBO0017", ex1.Message);
+			                           "\",  nodeScreenInfo = \"" + nodeScreenInfo.OuterXml + "\" )", "ILBO0017", ex1.Message);
 			        throw new Exception(ex1.Message, ex1);
 			   }
    }
@@ -1722,8 +1722,8 @@ namespace acsyshelp_
 			  }
 			  catch (Exception ex)
 			  {
-			          FillMessageObject("acsyshlpspprmhlp : GetDisplayURL(sTabName = \"" + sTabName + "\")", "ILBO0018", ((Exception)ex).Message);
-			          throw new Exception(((Exception)ex).Message, ex);
+			          FillMessageObject("acsyshlpspprmhlp : GetDisplayURL(sTabName = \"" + sTabName + "\")", "ILBO0018", ex.Message);
+			          throw new Exception(ex.Message, ex);
 	      }
    }
    
@@ -1735,8 +1735,8 @@ namespace acsyshelp_
 			  }
 			  catch (Exception ex)
 			  {
-			          FillMessageObject("acsyshlpspprmhlp : GetDisplayURL(sTabName = \"" + sTabName + "\")", "ILBO0018", ((Exception)ex).Message);
-			          throw new Exception(((Exception)ex).Message, ex);
+			          FillMessageObject("acsyshlpspprmhlp : GetDisplayURL(sTabName = \"" + sTabName + "\")", "ILBO0018", ex.Message);
+			          throw new Exception(ex.Message, ex);
 	      }
    }
    
@@ -1764,8 +1764,8 @@ namespace acsyshelp_
 			  }
 			  catch (Exception ex)
 			  {
-			          FillMessageObject("acsyshlpspprmhlp : ExecuteService(sServiceName = \"" + sServiceName + "\")", "ILBO0019", ((Exception)ex).Message);
-			          throw new Exception(((Exception)ex).Message, ex);
+			          FillMessageObject("acsyshlpspprmhlp : ExecuteService(sServiceName = \"" + sServiceName + "\")", "ILBO0019", ex.Message);
+			          throw new Exception(ex.Message, ex);
 	      }
    }
    
@@ -1777,8 +1777,8 @@ namespace acsyshelp_
 			  }
 			  catch (Exception ex)
 			  {
-			          FillMessageObject("acsyshlpspprmhlp : ExecuteService(sServiceName = \"" + sServiceName + "\")", "ILBO0019", ((Exception)ex).Message);
-			          throw new Exception(((Exception)ex).Message, ex);
+			          FillMessageObject("acsyshlpspprmhlp : ExecuteService(sServiceName = \"" + sServiceName + "\")", "ILBO0019", ex.Message);
+			          throw new Exception(ex.Message, ex);
 	      }
    }
    
