@@ -3213,16 +3213,16 @@ namespace acsyshelp_
             {
                 //Start Of User Defined Code
 
-                ISessionManager s = (ISessionManager)System.Web.HttpContext.Current.Session["SessionManager"];
+                ISessionManager objSessionManager = (ISessionManager)System.Web.HttpContext.Current.Session["SessionManager"];
                 // The message goes onto the list held by the session's manager, not onto a list
                 // owned by this class. It therefore outlives this object and is seen by whatever
                 // later reads that session's messages.
-                IMessage objErr = s.GetMessageObject();
+                IMessage objMessage = objSessionManager.GetMessageObject();
                 // The order of arguments is error number, message text, then method description,
                 // followed by an empty string and the literal "5", passed through unchanged.
                 // Callers put the method text, with its argument values, into sMethod and the
                 // exception message into sErrMessage.
-                objErr.AddMessage(sErrNumber, sErrMessage, sMethod, System.String.Empty, "5");
+                objMessage.AddMessage(sErrNumber, sErrMessage, sMethod, System.String.Empty, "5");
 
                 //End Of User Defined Code
 

@@ -2072,7 +2072,7 @@ namespace acsyshelp_
             oMessage.AddMessage(sErrNumber, sErrMessage, sMethod, string.Empty, "5");
             
         }
-		catch(Exception e)
+		catch(Exception)
 		{
             
         }
