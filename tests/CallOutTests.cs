@@ -318,7 +318,7 @@ namespace acsyshelp_.Tests
         }
     }
 
-    /// <summary>Job 8: reporting a failure into the session's message list. These set HttpContext.Current.</summary>
+    /// <summary>Reporting a failure into the session's message list. These set HttpContext.Current.</summary>
     [Collection("HttpContext")]
     public class ErrorMessageTests
     {
